@@ -32,8 +32,8 @@ public class LocalizedText : MonoBehaviour
 			GetComponent<Text>().color = colorRange.Evaluate(Random.Range(0, 1f));
 		}
 		// Replacement runs before upper-casing, so the literal "XXX" placeholder must match
-		// exactly in the lookup result; a null field also differs from empty and would make
-		// Replace throw.
+		// exactly in the lookup result; a null field also differs from empty, and Replace then
+		// removes the placeholder.
 		if (XXX != System.String.Empty)
 			GetComponent<Text>().text = GetComponent<Text>().text.Replace("XXX", XXX);
 		if (capitalized)
